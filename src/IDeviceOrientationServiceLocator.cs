@@ -1,0 +1,13 @@
+namespace UXDivers.Artina.Shared
+{
+	/// <summary>
+	/// I device orientation service locator.
+	/// </summary>
+	public interface IDeviceOrientationServiceLocator
+	{
+		/// <summary>
+		/// Gets the service.
+		/// </summary>
+		IDeviceOrientation Service { get; }
+	}
+}
