@@ -1,0 +1,11 @@
+using System;
+
+namespace UXDivers.Artina.Shared
+{
+	/// <summary>
+	/// Culture change event arguments.
+	/// </summary>
+	public class CultureChangeEventArgs : EventArgs
+	{
+	}
+}
