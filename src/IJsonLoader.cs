@@ -1,4 +1,3 @@
-using Xamarin.Forms;
 using Newtonsoft.Json.Linq;
 
 namespace UXDivers.Artina.Shared

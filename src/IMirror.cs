@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using UXDivers.Artina.Shared;
 
 namespace UXDivers.Artina.Shared
 {
